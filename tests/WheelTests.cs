@@ -22,16 +22,12 @@ public class WheelTests
 		wheel.Start();
 	}
 
-	void Frame(TouchPhase phase, float x, float y)
+	/// <summary>One frame with finger 3 at (x, y) in the given phase; no phase, no touch.</summary>
+	void Frame(TouchPhase? phase = null, float x = 0, float y = 0)
 	{
-		Input.touches = new[] { new Touch { fingerId = 3, phase = phase, position = new Vector2(x, y) } };
-		Time.deltaTime = 0.02f;
-		wheel.Update();
-	}
-
-	void ReleasedFrame()
-	{
-		Input.touches = new Touch[0];
+		Input.touches = phase == null
+			? new Touch[0]
+			: new[] { new Touch { fingerId = 3, phase = phase.Value, position = new Vector2(x, y) } };
 		Time.deltaTime = 0.02f;
 		wheel.Update();
 	}
@@ -92,9 +88,9 @@ public class WheelTests
 		TurnQuarterClockwise();
 		Frame(TouchPhase.Ended, 358, 208);
 		wheel.wheelFreeSpeed = 2500; // 50 degrees a 0.02 s frame
-		ReleasedFrame();
+		Frame();
 		Assert.Equal(-40, wheel.GetAngle(), 0.01);
-		ReleasedFrame();
+		Frame();
 		Assert.Equal(0, wheel.GetAngle());
 	}
 
