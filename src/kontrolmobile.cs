@@ -50,17 +50,13 @@ public class kontrolmobile : MonoBehaviour
 				}
 			}
 
-			// Vector2.Angle is unsigned (0 to 180), so the touch's side of the centre below
-			// decides the turn direction.
-			float deltaAngle = Vector2.Angle(UnityEngine.Vector2.up, touchPos - wheelCenter);
+			// Vector2.SignedAngle is counter-clockwise positive, and DeltaAngle takes the short way
+			// round, so a touch that crosses the top or bottom of the wheel turns it the way it went.
+			float deltaAngle = Vector2.SignedAngle(UnityEngine.Vector2.up, touchPos - wheelCenter);
 			// Within 20 pixels of the centre the angle jumps wildly, so the wheel is not turned
 			// there.
 			if (Vector2.Distance(touchPos, wheelCenter) > 20){
-				if (touchPos.x > wheelCenter.x){
-				angle -= deltaAngle - wheelTempAngle;
-				}else{
-				angle += deltaAngle - wheelTempAngle;	
-				}
+				angle += Mathf.DeltaAngle(wheelTempAngle, deltaAngle);
 			}
 			if (angle > maximumAngle)
 			{
@@ -82,7 +78,7 @@ public class kontrolmobile : MonoBehaviour
 					if (this.wheelPosition.Contains(new Vector2(touch.position.x, Screen.height - touch.position.y)))
 					{
 						this.wheelBeingHeld = true;
-						this.wheelTempAngle = Vector2.Angle(UnityEngine.Vector2.up, touch.position - this.wheelCenter);
+						this.wheelTempAngle = Vector2.SignedAngle(UnityEngine.Vector2.up, touch.position - this.wheelCenter);
 						this.touchId = touch.fingerId;
 					}
 					

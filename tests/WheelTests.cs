@@ -47,6 +47,16 @@ public class WheelTests
 		Assert.Equal("-90", wheel.kol.text);
 	}
 
+	[Theory]
+	[InlineData(308, 308, 108, 308, 90)] // over the top, counter-clockwise
+	[InlineData(308, 108, 108, 108, -90)] // under the bottom, clockwise
+	public void TouchCrossingTheVerticalTurnsTheWayItWent(float x1, float y1, float x2, float y2, float turned)
+	{
+		Frame(TouchPhase.Began, x1, y1);
+		Frame(TouchPhase.Moved, x2, y2);
+		Assert.Equal(turned, wheel.GetAngle(), 0.01);
+	}
+
 	[Fact]
 	public void TouchBeginningOutsideTheWheelGrabsNothing()
 	{

@@ -45,5 +45,20 @@ namespace UnityEngine
 		{
 			return Math.Abs(a - b) <= 1e-6f * Math.Max(1f, Math.Max(Math.Abs(a), Math.Abs(b)));
 		}
+
+		/// <summary>The shortest turn from current to target, in degrees from -180 to 180.</summary>
+		public static float DeltaAngle(float current, float target)
+		{
+			float delta = (target - current) % 360;
+			if (delta > 180)
+			{
+				delta -= 360;
+			}
+			else if (delta < -180)
+			{
+				delta += 360;
+			}
+			return delta;
+		}
 	}
 }

@@ -36,6 +36,12 @@ namespace UnityEngine
 			double cos = Math.Clamp((from.x * to.x + from.y * to.y) / lengths, -1, 1);
 			return (float)(Math.Acos(cos) * 180 / Math.PI);
 		}
+
+		/// <summary>The angle from one direction to another, in degrees from -180 to 180; positive is counter-clockwise with y up.</summary>
+		public static float SignedAngle(Vector2 from, Vector2 to)
+		{
+			return from.x * to.y - from.y * to.x < 0 ? -Angle(from, to) : Angle(from, to);
+		}
 	}
 
 	public struct Rect
