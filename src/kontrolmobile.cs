@@ -14,7 +14,7 @@ public class kontrolmobile : MonoBehaviour
 	int touchId=-1;
 	 public float angle;
 	 public GUIText kol;
-	public new virtual void Start()
+	public virtual void Start()
 	{
 		wheelFreeSpeed = 550f;
 		wheelBeingHeld = false; 
@@ -24,12 +24,12 @@ public class kontrolmobile : MonoBehaviour
 		angle=0; 
 	}
 
-	public new virtual float GetAngle()
+	public virtual float GetAngle()
 	{
 		return angle;
 	}
 
-	public new virtual void Update()
+	public virtual void Update()
 	{
 		kol.GetComponent<GUIText>().text=angle.ToString();
 		if (wheelBeingHeld)
@@ -105,16 +105,12 @@ public class kontrolmobile : MonoBehaviour
 		}
 	}
 
-	public new virtual void OnGUI()
+	public virtual void OnGUI()
 	{
 		Matrix4x4 symMat = GUI.matrix;
 		GUIUtility.RotateAroundPivot(-angle, (wheelPosition.center+deltaPivot));
 		GUI.DrawTexture(this.wheelPosition, this.wheelTexture);
 		GUI.matrix = symMat; 
-	}
-
-	public new virtual void Main()
-	{
 	}
 
 }
