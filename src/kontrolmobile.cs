@@ -31,7 +31,7 @@ public class kontrolmobile : MonoBehaviour
 
 	public virtual void Update()
 	{
-		kol.GetComponent<GUIText>().text=angle.ToString();
+		kol.text=angle.ToString();
 		if (wheelBeingHeld)
 		{
 			Vector2 touchPos = default(Vector2);
@@ -52,11 +52,11 @@ public class kontrolmobile : MonoBehaviour
 
 			// Vector2.SignedAngle is counter-clockwise positive, and DeltaAngle takes the short way
 			// round, so a touch that crosses the top or bottom of the wheel turns it the way it went.
-			float deltaAngle = Vector2.SignedAngle(UnityEngine.Vector2.up, touchPos - wheelCenter);
+			float touchAngle = Vector2.SignedAngle(Vector2.up, touchPos - wheelCenter);
 			// Within 20 pixels of the centre the angle jumps wildly, so the wheel is not turned
 			// there.
 			if (Vector2.Distance(touchPos, wheelCenter) > 20){
-				angle += Mathf.DeltaAngle(wheelTempAngle, deltaAngle);
+				angle += Mathf.DeltaAngle(wheelTempAngle, touchAngle);
 			}
 			if (angle > maximumAngle)
 			{
@@ -67,7 +67,7 @@ public class kontrolmobile : MonoBehaviour
 				
 			}
 			// Kept so that the next frame adds only the change since this one.
-			wheelTempAngle = deltaAngle; 
+			wheelTempAngle = touchAngle; 
 		}
 		else{
 			foreach (Touch touch in Input.touches)
@@ -78,7 +78,7 @@ public class kontrolmobile : MonoBehaviour
 					if (this.wheelPosition.Contains(new Vector2(touch.position.x, Screen.height - touch.position.y)))
 					{
 						this.wheelBeingHeld = true;
-						this.wheelTempAngle = Vector2.SignedAngle(UnityEngine.Vector2.up, touch.position - this.wheelCenter);
+						this.wheelTempAngle = Vector2.SignedAngle(Vector2.up, touch.position - this.wheelCenter);
 						this.touchId = touch.fingerId;
 					}
 					
@@ -107,10 +107,10 @@ public class kontrolmobile : MonoBehaviour
 
 	public virtual void OnGUI()
 	{
-		Matrix4x4 symMat = GUI.matrix;
+		Matrix4x4 savedMatrix = GUI.matrix;
 		GUIUtility.RotateAroundPivot(-angle, (wheelPosition.center+deltaPivot));
 		GUI.DrawTexture(this.wheelPosition, this.wheelTexture);
-		GUI.matrix = symMat; 
+		GUI.matrix = savedMatrix; 
 	}
 
 }
