@@ -388,12 +388,4 @@ public class mainmenu_dizayn : MonoBehaviour
 			SetY(Screen.height / 2f - Screen.height / 16.5f);
 		}
 	}
-
-	public virtual void Main()
-	{
-	}
-	
-	public mainmenu_dizayn()
-	{
-	}
 }
