@@ -716,22 +716,22 @@ public class f_mainmenu_dizayn : MonoBehaviour {
 			var  r150f = GetComponent<GUITexture>().pixelInset;
 			r150f.width = boytutsonraki;
 			GetComponent<GUITexture>().pixelInset = r150f;
-			float krnkl = Screen.width/16f;
+			float boylasonraki = Screen.width/16f;
 			var  r151f = GetComponent<GUITexture>().pixelInset;
-			r151f.height = krnkl;
+			r151f.height = boylasonraki;
 			GetComponent<GUITexture>().pixelInset = r151f;
 			// Right of center by width/3.55: at 1280 wide, 640 + 360.6 gives about 1000.6, so with
 			// its 80 width it ends near 1080.6.
-			float  dfs = Screen.width/2f + Screen.width/3.55f;
+			float  xxeksenisonraki = Screen.width/2f + Screen.width/3.55f;
 			var  r152f = GetComponent<GUITexture>().pixelInset;
-			r152f.x = dfs;
+			r152f.x = xxeksenisonraki;
 			GetComponent<GUITexture>().pixelInset = r152f;
 			// Half the height plus height/1.57 is far past the top: at 720 high, 360 + 458.6 gives
 			// about 818.6. As with the top rows, it is visible only if the transform position puts
 			// the inset back on screen.
-			float hkl = Screen.height/2f + Screen.height/1.57f;
+			float yyeksenisonraki = Screen.height/2f + Screen.height/1.57f;
 			var  r153f = GetComponent<GUITexture>().pixelInset;
-			r153f.y = hkl;
+			r153f.y = yyeksenisonraki;
 			GetComponent<GUITexture>().pixelInset = r153f;
 		}
 		if(tipoBoton==level.y15){
@@ -743,15 +743,15 @@ public class f_mainmenu_dizayn : MonoBehaviour {
 			var  r155f = GetComponent<GUITexture>().pixelInset;
 			r155f.height = boyla15y15;
 			GetComponent<GUITexture>().pixelInset = r155f;
-			float  fdghd = Screen.width/2f - Screen.width/1.8f;
+			float  xxekseniy15 = Screen.width/2f - Screen.width/1.8f;
 			var  r156f = GetComponent<GUITexture>().pixelInset;
-			r156f.x = fdghd;
+			r156f.x = xxekseniy15;
 			GetComponent<GUITexture>().pixelInset = r156f;
 			// Third strip row is the only grid row below the center: height/2 - height/16.5 is 360
 			// - 43.6, about 316.4 at 720 high, about 55.6 below its button row at about 372.
-			float jkghkj = Screen.height/2f - Screen.height/16.5f;
+			float yyekseniy15 = Screen.height/2f - Screen.height/16.5f;
 			var  r157f = GetComponent<GUITexture>().pixelInset;
-			r157f.y = jkghkj;
+			r157f.y = yyekseniy15;
 			GetComponent<GUITexture>().pixelInset = r157f;
 		}
 		if(tipoBoton==level.y16){
